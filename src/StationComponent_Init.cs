@@ -21,7 +21,7 @@ namespace DSP_ILS_PreBoot
             }
             else if (__instance.isCollector)
             {
-                //*collect 10x faster
+                // Collect 10x faster
                 __instance.collectSpeed = _desc.stationCollectSpeed * 10;
             }
             else if (!__instance.isVeinCollector)
